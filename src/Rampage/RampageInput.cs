@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using ZendeNex;
+using IxroVel;
+using jQueryApi;
+
+namespace Rampage
+{
+	public class RampageInput : InputList
+	{
+		protected override void Show()
+		{
+			var buffer = "";
+			Main.TheRampage.ClearCanvas().DrawPonyRainbow();
+			var r = Main.TheRampage;
+			var radius = r.Radius - r.Blur - 16;
+			var options = new ZendeNex.TextArcOptions("cx", r.Cx, "cy", r.Cy, "radius", radius, "angle", 180, "font", "16px Georgia", "textColor", "white", "backColor", "rgba(0,0,0,.75)", "shadowColor", "black", "pad", .5);
+			var tabNo = 0;
+			foreach (var line in Lines)
+			{
+				var last = line.CharAt(line.Length - 1);
+				var punctuated = ".!?:;".IndexOf(last) >= 0;
+				// A line without an end mark gets a period; two trailing spaces follow either way.
+				buffer = line + (punctuated ? "  " : ".  ");
+
+				var words = (List<string>)(object)buffer.Trim().Split(" ");
+				var count = words.Count;
+				var current = 0;
+
+				// Only the first ring of a passage carries its number; the prefix is cleared after
+				// the first draw.
+				options.prefix = (++tabNo).ToString();
+				do
+				{
+					var Extract = words.Extract(current); ;
+					// DrawTextAlongArc returns how many words it fit, so current moves to the
+					// first word not yet drawn.
+					current += CanvasText.DrawTextAlongArc(Extract, r.Ctx, options);
+					options.prefix = null;
+
+					if (current >= count) break;
+					options.radius -= r.LineHeight;
+					options.line += 1;
+				}
+				while (options.line < 6);
+			}
+		}
+	}
+}
