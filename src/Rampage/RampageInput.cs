@@ -37,10 +37,10 @@ namespace Rampage
 					// first word not yet drawn.
 					current += CanvasText.DrawTextAlongArc(Extract, r.Ctx, options);
 					options.prefix = null;
-
-					if (current >= count) break;
 					options.radius -= r.LineHeight;
 					options.line += 1;
+
+					if (current >= count) break;
 				}
 				while (options.line < 6);
 			}
