@@ -32,10 +32,9 @@ namespace Rampage
 				options.prefix = (++tabNo).ToString();
 				do
 				{
-					var Extract = words.Extract(current); ;
 					// DrawTextAlongArc returns how many words it fit, so current moves to the
 					// first word not yet drawn.
-					current += CanvasText.DrawTextAlongArc(Extract, r.Ctx, options);
+					current += CanvasText.DrawTextAlongArc(words.Extract(current), r.Ctx, options);
 					options.prefix = null;
 					options.radius -= r.LineHeight;
 					options.line += 1;
