@@ -14,7 +14,7 @@ namespace Rampage
 			Main.TheRampage.ClearCanvas().DrawPonyRainbow();
 			var r = Main.TheRampage;
 			var radius = r.Radius - r.Blur - 16;
-			var options = new ZendeNex.TextArcOptions("cx", r.Cx, "cy", r.Cy, "radius", radius, "angle", 180, "font", "16px Georgia", "textColor", "white", "backColor", "rgba(0,0,0,.75)", "shadowColor", "black", "pad", .5);
+			var options = new TextArcOptions("cx", r.Cx, "cy", r.Cy, "radius", radius, "angle", 180, "font", "16px Georgia", "textColor", "white", "backColor", "rgba(0,0,0,.75)", "shadowColor", "black", "pad", .5);
 			var tabNo = 0;
 			foreach (var line in Lines)
 			{
