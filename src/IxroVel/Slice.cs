@@ -14,5 +14,5 @@ namespace IxroVel
 		public int seg = 0;
 		public jQueryObject slice = null;
 		public double span = 0;
-	};
+	}
 }
