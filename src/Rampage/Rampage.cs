@@ -24,7 +24,7 @@ namespace Rampage
 		{
 			var colors = new[] { "red", "orange", "yellow", "green", "blue", "violet" };
 			Ctx.lineWidth = LineHeight;
-			for (var i = 0; i < 6; i++)
+			for (var i = 0; i < colors.Length; i++)
 			{
 				Ctx.beginPath();
 				Ctx.arc(Cx, Cy, Radius - (i + .5) * LineHeight, Math.PI, 0);
